@@ -13,6 +13,11 @@ using UnityEngine.UI;
 /// </summary>
 public class Player
 {
+    /// <summary>
+    /// Start and Update are called by the engine whether public or private.
+    /// </summary>
+    private const BindingFlags EngineCalls = BindingFlags.Public | BindingFlags.NonPublic;
+
     private readonly List<MonoBehaviour> scripts = new List<MonoBehaviour>();
 
     public bool Quit { get; private set; }
@@ -73,11 +78,10 @@ public class Player
         {
             throw new ArgumentException("no script " + name + " in the scene");
         }
-        if (script.GetType().GetMethod(method, Type.EmptyTypes) == null)
+        if (!Call(script, method, BindingFlags.Public))
         {
             throw new ArgumentException("unknown method " + name + "." + method);
         }
-        Call(script, method);
     }
 
     /// <summary>
@@ -122,10 +126,14 @@ public class Player
         return line.ToString();
     }
 
-    private static void Call(MonoBehaviour script, string method)
+    /// <summary>
+    /// Calls the script's method of that name and visibility where it has one, and says whether
+    /// it had.
+    /// </summary>
+    private static bool Call(MonoBehaviour script, string method, BindingFlags visibility = EngineCalls)
     {
-        MethodInfo info = script.GetType().GetMethod(method,
-            BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, Type.EmptyTypes);
+        MethodInfo info = script.GetType().GetMethod(method, visibility | BindingFlags.Instance, Type.EmptyTypes);
         info?.Invoke(script, BindingFlags.DoNotWrapExceptions, null, null, null);
+        return info != null;
     }
 }
